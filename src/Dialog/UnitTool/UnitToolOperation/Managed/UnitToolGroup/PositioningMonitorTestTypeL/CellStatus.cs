@@ -1,5 +1,3 @@
-using C1.Win.C1FlexGrid;
-
 namespace Mileria.GXW3.Dialog.UnitTool.UnitToolOperation.Managed.UnitToolGroup.PositioningMonitorTestTypeL
 {
 	/// <summary>
